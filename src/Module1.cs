@@ -6,8 +6,8 @@ using System.Runtime.InteropServices;
 internal static unsafe class Module1
 {
     [DllImport("user32.dll", EntryPoint = "PostMessageW")]
-    public static extern int b(NativeBlock4Two* hWnd, uint msg, ulong wParam, long lParam);
+    public static extern int b(HWND__* hWnd, uint msg, ulong wParam, long lParam);
 
     [DllImport("user32.dll", EntryPoint = "SendMessageW")]
-    public static extern long c(NativeBlock4Two* hWnd, uint msg, ulong wParam, long lParam);
+    public static extern long c(HWND__* hWnd, uint msg, ulong wParam, long lParam);
 }

@@ -8,6 +8,6 @@ public static class NativeWpfCallbackFactory
 {
     public static unsafe IWpfCallback Create(IntPtr windowHandle)
     {
-        return new NativeWpfCallback((NativeBlock4Two*)windowHandle);
+        return new NativeWpfCallback((HWND__*)windowHandle);
     }
 }
